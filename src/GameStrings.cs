@@ -67,29 +67,28 @@ public class GameStrings : MonoBehaviour {
   }
 
   public void Deserialize (string iRawString) {
-    // Only a null or empty argument does anything. Any other input leaves the dictionary as it
-    // was.
+    mDictionary = new Dictionary<string, GameString>();
+    // A null or empty argument loads the bundled resource; any other text is parsed as the table.
     if(iRawString == null || iRawString == string.Empty){
-      mDictionary = new Dictionary<string, GameString>();
-
       TextAsset lAsset = (TextAsset)Resources.Load<TextAsset>("Text/"+GetLanguage());
-      // Splits on the platform newline, so a table saved with other line endings leaves stray
-      // carriage returns in the values.
-      string[] lLines = lAsset.text.Split(new string[] {System.Environment.NewLine}, System.StringSplitOptions.None);
-      foreach(string lLine in lLines){
-        // Text after a second comma is dropped, so the text column cannot hold commas.
-        string[] lColumns = lLine.Split (',');
-        if(lColumns.Length < 2){
-          continue;
-        }
-        // Dictionary.Add throws on a repeated key, so every key must appear only once in the
-        // table.
-        mDictionary.Add(lColumns[0], new GameString{
-            ID = lColumns[0],
-            Japanese = lColumns[1].Replace("\\n", "\n"),
-          }
-          );
+      iRawString = lAsset.text;
+    }
+    // Splits on the platform newline, so a table saved with other line endings leaves stray
+    // carriage returns in the values.
+    string[] lLines = iRawString.Split(new string[] {System.Environment.NewLine}, System.StringSplitOptions.None);
+    foreach(string lLine in lLines){
+      // Text after a second comma is dropped, so the text column cannot hold commas.
+      string[] lColumns = lLine.Split (',');
+      if(lColumns.Length < 2){
+        continue;
       }
+      // Dictionary.Add throws on a repeated key, so every key must appear only once in the
+      // table.
+      mDictionary.Add(lColumns[0], new GameString{
+          ID = lColumns[0],
+          Japanese = lColumns[1].Replace("\\n", "\n"),
+        }
+        );
     }
   }
 

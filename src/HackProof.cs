@@ -119,10 +119,10 @@ public abstract class HackProof {
 
     public static void ShowManageVariableCounts () {
       string lString = string.Empty;
-      // Builds the text but never outputs it.
       foreach(string lKey in sManagerDictionary.Keys){
 		lString += string.Format("{0} : {1}{2}", sManagerDictionary[lKey].mList.Count, lKey, System.Environment.NewLine);
       }
+      Debug.Log(lString);
     }
   }
   #endregion
