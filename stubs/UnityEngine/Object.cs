@@ -104,7 +104,7 @@ namespace UnityEngine
         private bool active = true;
 
         /// <summary>Creates an object with a Transform, or with a RectTransform when one is among the given types.</summary>
-        public GameObject(string name = "New Game Object", params Type[] types)
+        public GameObject(string name, params Type[] types)
         {
             this.name = name;
             Transform lTransform = Array.IndexOf(types, typeof(RectTransform)) >= 0 ? new RectTransform() : new Transform();
