@@ -34,7 +34,7 @@ namespace UnityEngine
             foreach (Call call in due)
             {
                 calls.Remove(call);
-                if (behaviours.Contains(call.behaviour) && call.behaviour.gameObject.activeSelf)
+                if (IsLive(call.behaviour))
                 {
                     call.behaviour.SendMessage(call.methodName);
                 }
@@ -42,11 +42,20 @@ namespace UnityEngine
 
             foreach (MonoBehaviour behaviour in behaviours.ToArray())
             {
-                if (behaviours.Contains(behaviour) && behaviour.awoken && behaviour.enabled && behaviour.gameObject.activeSelf)
+                if (IsLive(behaviour) && behaviour.enabled)
                 {
                     behaviour.SendMessage("Update");
                 }
             }
+        }
+
+        /// <summary>
+        /// Still on its object (Destroy takes it off) and the object active; an active object's
+        /// behaviours have all been woken.
+        /// </summary>
+        private static bool IsLive(MonoBehaviour behaviour)
+        {
+            return behaviour.gameObject.activeSelf && behaviour.gameObject.components.Contains(behaviour);
         }
 
         internal static void Add(MonoBehaviour behaviour)
