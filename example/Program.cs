@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-static class Program
+public static class Program
 {
     static void Main()
     {
@@ -123,22 +123,8 @@ static class Program
 
     static void PlayEndEffect(DispatchResultData.eResult iResult)
     {
-        GameObject lObject = new GameObject("DispatchResultEndEffect", typeof(RectTransform));
-        lObject.SetActive(false);
-        DispatchResultEndEffect lEffect = lObject.AddComponent<DispatchResultEndEffect>();
-        lEffect.flash = NewObject<Image>("Flash");
-        lEffect.loseBack = new GameObject("LoseBack", typeof(RectTransform));
-        GameObject[] lWords = new GameObject[4];
-        for (int i = 0; i < lWords.Length; i++)
-        {
-            lWords[i] = new GameObject("word" + (i + 1), typeof(RectTransform), typeof(Image));
-            lWords[i].SetActive(false);
-        }
-        lEffect.word1 = lWords[0];
-        lEffect.word2 = lWords[1];
-        lEffect.word3 = lWords[2];
-        lEffect.word4 = lWords[3];
-        lObject.SetActive(true);
+        DispatchResultEndEffect lEffect = NewEndEffect();
+        GameObject[] lWords = { lEffect.word1, lEffect.word2, lEffect.word3, lEffect.word4 };
 
         DispatchResultData.Set(iResult);
         Print("{0}: EffectStart returns {1}", iResult, lEffect.EffectStart());
@@ -163,7 +149,29 @@ static class Program
         RunFrames(0.5f);
         Print("  with effect_switch 0: flash {0} -> {1}", lFlash, lEffect.flash.sprite.name);
         GlobalData.Get().effect_switch = 1;
-        UnityEngine.Object.Destroy(lObject);
+        UnityEngine.Object.Destroy(lEffect.gameObject);
+    }
+
+    /// <summary>The end effect's objects as its scene holds them: the words hidden, the effect woken once all are set.</summary>
+    public static DispatchResultEndEffect NewEndEffect()
+    {
+        GameObject lObject = new GameObject("DispatchResultEndEffect", typeof(RectTransform));
+        lObject.SetActive(false);
+        DispatchResultEndEffect lEffect = lObject.AddComponent<DispatchResultEndEffect>();
+        lEffect.flash = NewObject<Image>("Flash");
+        lEffect.loseBack = new GameObject("LoseBack", typeof(RectTransform));
+        GameObject[] lWords = new GameObject[4];
+        for (int i = 0; i < lWords.Length; i++)
+        {
+            lWords[i] = new GameObject("word" + (i + 1), typeof(RectTransform), typeof(Image));
+            lWords[i].SetActive(false);
+        }
+        lEffect.word1 = lWords[0];
+        lEffect.word2 = lWords[1];
+        lEffect.word3 = lWords[2];
+        lEffect.word4 = lWords[3];
+        lObject.SetActive(true);
+        return lEffect;
     }
 
     static void RunFrames(float iSeconds)

@@ -66,22 +66,8 @@ public class DispatchTests
     public void EndEffectShowsTheWordsOfTheOutcome(DispatchResultData.eResult iResult, string iText, float iWait, bool iFourWords)
     {
         bool lLost = iWait > 1f;
-        GameObject lObject = new GameObject("Effect", typeof(RectTransform));
-        lObject.SetActive(false);
-        DispatchResultEndEffect lEffect = lObject.AddComponent<DispatchResultEndEffect>();
-        lEffect.flash = new GameObject("Flash").AddComponent<Image>();
-        lEffect.loseBack = new GameObject("LoseBack", typeof(RectTransform));
-        GameObject[] lWords = new GameObject[4];
-        for (int i = 0; i < 4; i++)
-        {
-            lWords[i] = new GameObject("word", typeof(RectTransform), typeof(Image));
-            lWords[i].SetActive(false);
-        }
-        lEffect.word1 = lWords[0];
-        lEffect.word2 = lWords[1];
-        lEffect.word3 = lWords[2];
-        lEffect.word4 = lWords[3];
-        lObject.SetActive(true);
+        DispatchResultEndEffect lEffect = Program.NewEndEffect();
+        GameObject[] lWords = { lEffect.word1, lEffect.word2, lEffect.word3, lEffect.word4 };
         GameObject[] lShown = iFourWords ? lWords : new[] { lWords[0], lWords[3] };
 
         DispatchResultData.Set(iResult);
@@ -118,7 +104,7 @@ public class DispatchTests
         Frames(0.5f);
         Assert.Same(lFlash, lEffect.flash.sprite);
         GlobalData.Get().effect_switch = 1;
-        Object.Destroy(lObject);
+        Object.Destroy(lEffect.gameObject);
     }
 
     [Fact]
