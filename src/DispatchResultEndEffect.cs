@@ -24,6 +24,8 @@ public class DispatchResultEndEffect : MonoBehaviour
 	public float EffectStart()
 	{
 		DispatchResultData.Data data = DispatchResultData.Get();
+		// Reset first, so a replay on this object with a two-word result gets the two-word layout.
+		isWord3 = false;
 		if(data.IsGreat() || data.IsWorst())
 		{
 			// Great and worst results use four word images; the others use only word1 and word4.

@@ -108,6 +108,19 @@ public class DispatchTests
     }
 
     [Fact]
+    public void EndEffectStartedAgainAfterAGreatResultLaysOutTwoWords()
+    {
+        DispatchResultEndEffect lEffect = Program.NewEndEffect();
+        DispatchResultData.Set(DispatchResultData.eResult.Great);
+        lEffect.EffectStart();
+        DispatchResultData.Set(DispatchResultData.eResult.Success);
+        lEffect.EffectStart();
+        Assert.Equal("success_text_02", lEffect.word4.GetComponent<Image>().sprite.name);
+        Assert.Equal(150f, (lEffect.word4.transform as RectTransform).anchoredPosition.x);
+        Object.Destroy(lEffect.gameObject);
+    }
+
+    [Fact]
     public void TweenWaitsForItsDelayThenEndsOnTheTargetOrPingPongs()
     {
         GameObject lObject = new GameObject("Tweened", typeof(RectTransform));
