@@ -52,51 +52,73 @@ public abstract class HackProof {
     const string DEFAULT_TAG = "Default";
 
     static Dictionary<string, Manager> sManagerDictionary;
-    LinkedList<HackProof> mList;
+    // The finalizer thread unregisters values, so every use of the managers, lists and hashes
+    // takes this lock.
+    static readonly object sLock = new object();
+    // Weak references, kept through finalization, so a value the game no longer holds is collected
+    // and its finalizer unregisters it while its bytes are still in the hash.
+    LinkedList<WeakReference> mList;
+    // The dummy is held here, since the list alone no longer keeps it.
+    HackProof mDummy;
     int mHash;
 
     // singleton
     public static Manager GetInstance(string iTag = DEFAULT_TAG) {
       // Managers are created lazily and never removed, so every distinct tag string keeps one
       // manager for the life of the process.
-      if(sManagerDictionary == null){
-		sManagerDictionary = new Dictionary<string, Manager>();
+      lock(sLock){
+		if(sManagerDictionary == null){
+		  sManagerDictionary = new Dictionary<string, Manager>();
+		}
+		if(!sManagerDictionary.ContainsKey(iTag)){
+		  Manager lManager = new Manager();
+		  sManagerDictionary.Add(iTag, lManager);
+		  // The manager is added to the dictionary before Initialize. The dummy value created inside
+		  // Initialize then finds this manager again instead of recursing.
+		  lManager.Initialize(iTag);
+		}
+		return sManagerDictionary[iTag];
       }
-      if(!sManagerDictionary.ContainsKey(iTag)){
-		Manager lManager = new Manager();
-		sManagerDictionary.Add(iTag, lManager);
-		// The manager is added to the dictionary before Initialize. The dummy value created inside
-		// Initialize then finds this manager again instead of recursing.
-		lManager.Initialize(iTag);
-      }
-      return sManagerDictionary[iTag];
     }
 
     public void Register(HackProof iValue, bool iUpdateHash = true) {
-      mList.AddLast(iValue);
-      if(iUpdateHash){
-		UpdateHash();
+      lock(sLock){
+		mList.AddLast(new WeakReference(iValue, true));
+		if(iUpdateHash){
+		  UpdateHash();
+		}
       }
     }
 
     public void Unregister(HackProof iValue) {
-      mList.Remove(iValue);
-      UpdateHash();
+      lock(sLock){
+		for(LinkedListNode<WeakReference> lNode = mList.First; lNode != null; lNode = lNode.Next){
+		  if(lNode.Value.Target == iValue){
+			mList.Remove(lNode);
+			break;
+		  }
+		}
+		UpdateHash();
+      }
     }
 
     public void UpdateHash () {
-      mHash = ComputeHash();
+      lock(sLock){
+		mHash = ComputeHash();
+      }
     }
 
     public bool Validate () {
-      return mHash == ComputeHash();
+      lock(sLock){
+		return mHash == ComputeHash();
+      }
     }
 
     void Initialize(string iTag) {
-      mList = new LinkedList<HackProof>();
+      mList = new LinkedList<WeakReference>();
 
       // 0が見つからないためのダミー
-      new HackProofInt(UnityEngine.Random.Range(1073741823, int.MaxValue), iTag);
+      mDummy = new HackProofInt(UnityEngine.Random.Range(1073741823, int.MaxValue), iTag);
 
       // Reset to 0 after the dummy registered. Until something calls UpdateHash, Validate fails
       // for this tag unless ComputeHash happens to return 0.
@@ -106,8 +128,8 @@ public abstract class HackProof {
     int ComputeHash () {
       const int KHashInitialValueCultureInfo = 65599;
       int lHash = KHashInitialValueCultureInfo;
-      foreach(HackProof lManaged in mList){
-		byte[] lBytes = lManaged.GetBytes();
+      foreach(WeakReference lReference in mList){
+		byte[] lBytes = ((HackProof)lReference.Target).GetBytes();
 		foreach(byte lByte in lBytes){
 		  // Equal to lHash * 65599 with silent wraparound (64 + 65536 - 1). List order matters, so
 		  // the same values in another order give a different hash.
@@ -118,6 +140,9 @@ public abstract class HackProof {
     }
 
     public static void ShowManageVariableCounts () {
+      if(sManagerDictionary == null){
+		return;
+      }
       string lString = string.Empty;
       foreach(string lKey in sManagerDictionary.Keys){
 		lString += string.Format("{0} : {1}{2}", sManagerDictionary[lKey].mList.Count, lKey, System.Environment.NewLine);

@@ -1,3 +1,5 @@
+using System;
+using System.Runtime.CompilerServices;
 using System.Security;
 using Xunit;
 
@@ -45,6 +47,24 @@ public class HackProofTests
         HackProofMinMaxInt lWide = new HackProofMinMaxInt(0, int.MaxValue, int.MaxValue - 1, "MinMax");
         Assert.Equal(1, lWide.Add(5));
         Assert.Equal(int.MaxValue, lWide.Get());
+    }
+
+    [Fact]
+    public void DroppedValueIsCollectedAndUnregisteredAndTheTagStillValidates()
+    {
+        HackProofInt lKept = new HackProofInt(5, "Dropped");
+        WeakReference lDropped = NewDropped();
+        GC.Collect();
+        Assert.False(lDropped.IsAlive);
+        GC.WaitForPendingFinalizers();
+        Assert.Equal(5, lKept.Get());
+        Assert.Contains("2 : Dropped", Capture.Console(() => HackProof.DescribeAllManageVariables()));
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static WeakReference NewDropped()
+    {
+        return new WeakReference(new HackProofInt(7, "Dropped"));
     }
 
     [Fact]
