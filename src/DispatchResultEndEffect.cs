@@ -111,23 +111,19 @@ public class DispatchResultEndEffect : MonoBehaviour
 	/// </summary>
 	void Init()
 	{
-		MyTween tween = word1.GetComponent<MyTween>();
-		if(tween != null)
+		foreach(MyTween tween in word1.GetComponents<MyTween>())
 		{
 			GameObject.Destroy(tween);
 		}
-		tween = word2.GetComponent<MyTween>();
-		if(tween != null)
+		foreach(MyTween tween in word2.GetComponents<MyTween>())
 		{
 			GameObject.Destroy(tween);
 		}
-		tween = word3.GetComponent<MyTween>();
-		if(tween != null)
+		foreach(MyTween tween in word3.GetComponents<MyTween>())
 		{
 			GameObject.Destroy(tween);
 		}
-		tween = word4.GetComponent<MyTween>();
-		if(tween != null)
+		foreach(MyTween tween in word4.GetComponents<MyTween>())
 		{
 			GameObject.Destroy(tween);
 		}

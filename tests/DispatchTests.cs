@@ -108,15 +108,18 @@ public class DispatchTests
     }
 
     [Fact]
-    public void EndEffectStartedAgainAfterAGreatResultLaysOutTwoWords()
+    public void EndEffectStartedAgainAfterAGreatResultLaysOutTwoWordsThatDoNotPulse()
     {
         DispatchResultEndEffect lEffect = Program.NewEndEffect();
         DispatchResultData.Set(DispatchResultData.eResult.Great);
         lEffect.EffectStart();
-        DispatchResultData.Set(DispatchResultData.eResult.Success);
+        Frames(2f);
+        DispatchResultData.Set(DispatchResultData.eResult.Failure);
         lEffect.EffectStart();
-        Assert.Equal("success_text_02", lEffect.word4.GetComponent<Image>().sprite.name);
+        Assert.Equal("failure_text_02", lEffect.word4.GetComponent<Image>().sprite.name);
         Assert.Equal(150f, (lEffect.word4.transform as RectTransform).anchoredPosition.x);
+        Frames(2.5f);
+        Assert.Equal(1f, lEffect.word1.transform.localScale.x);
         Object.Destroy(lEffect.gameObject);
     }
 
